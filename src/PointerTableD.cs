@@ -1,0 +1,11 @@
+using System;
+using System.Resources;
+using System.Windows.Forms;
+
+internal class PointerTableD
+{
+    /// <summary>
+    /// Never assigned here, so it stays null until set elsewhere; check before indexing.
+    /// </summary>
+    public static readonly IntPtr[] Entries;
+}

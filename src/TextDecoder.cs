@@ -1,0 +1,13 @@
+using System.Drawing.Text;
+using System.Windows.Forms;
+
+public class TextDecoder
+{
+    /// <summary>
+    /// Returns the input unchanged, including null.
+    /// </summary>
+    public static string Decode(string text)
+    {
+        return text;
+    }
+}
