@@ -36,9 +36,25 @@ internal class Module1
 
 	public static int resource_check;
 
+	public static int a5a79258d89344819875b22efa0a332c;
+
+	public static int a77f7ae2182841699a2fa5afff5439e2;
+
+	public static int f772c789caf1495a96c1ebdb6543fc0a;
+
+	public static int c7d24e76ba6846259520d64b1d1ce6bd;
+
+	public static int ae51a9352e7a4bbda727a7c2530dac45;
+
+	public static int a3a789c3f7ea4be6b9cadc70f020348e;
+
+	public static int a11bc6878e544bf28db20f0bcc8930e2;
+
+	public static int b6ae2656e57d44aeb49c5db1492bffeb;
+
 	public static ResourceManager CreateResourceManager(string resourceName, Assembly resourceAssembly)
 	{
-		string baseName = b85f4f855f154105851a04dd34d2109a.ae6aac6e0390488ea42557525e611f4f(resourceName);
+		string baseName = TextDecoder.Decode(resourceName);
 		return new ResourceManager(baseName, resourceAssembly);
 	}
 

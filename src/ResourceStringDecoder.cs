@@ -5,6 +5,6 @@ internal sealed partial class ResourceStringDecoder
 	/// </summary>
 	public static string Decode(string value, int key)
 	{
-		return ResourceStringDecoder.a335c8fc35544cb99284c60daf360180(value);
+		return TextDecoder.Decode(value);
 	}
 }

@@ -1,8 +1,5 @@
-using Menu;
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
-using LemonUI;
-using LemonUI.Menus;
 namespace BreakingV{
 /// <summary>
 /// Fields keep their defaults: numbers 0, texts null.

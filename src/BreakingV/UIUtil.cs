@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using GTA;
-using GTA.Math;
 using GTA.Native;
-using LemonUI.Menus;
 
 namespace BreakingV
 {
