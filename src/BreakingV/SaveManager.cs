@@ -1,10 +1,41 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Xml.Serialization;
 using GTA;
 
 namespace BreakingV
 {
+    public static class SaveManager
+    {
+        /// <summary>
+        /// Reads the state saved at path, or a new one when there is no file, and repairs it
+        /// before use.
+        /// </summary>
+        public static BreakingVSaveData Load(string path)
+        {
+            BreakingVSaveData data = new BreakingVSaveData();
+            if (File.Exists(path))
+            {
+                using (FileStream stream = File.OpenRead(path))
+                {
+                    data = (BreakingVSaveData)new XmlSerializer(typeof(BreakingVSaveData)).Deserialize(stream);
+                }
+            }
+            data.ValidateAndRepair();
+            return data;
+        }
+
+        public static void Save(string path, BreakingVSaveData data)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
+            using (FileStream stream = File.Create(path))
+            {
+                new XmlSerializer(typeof(BreakingVSaveData)).Serialize(stream, data);
+            }
+        }
+    }
+
     /// <summary>
     /// Plain settable properties and parameterless construction let XmlSerializer round-trip this
     /// class; defaults apply to fields absent from older files.
