@@ -4,6 +4,19 @@
 using System;
 using System.Collections.Generic;
 
+namespace GTA
+{
+    public abstract class Script
+    {
+        public event EventHandler Aborted;
+
+        public void Abort()
+        {
+            Aborted?.Invoke(this, EventArgs.Empty);
+        }
+    }
+}
+
 namespace GTA.Native
 {
     public enum Hash
