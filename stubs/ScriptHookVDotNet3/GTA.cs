@@ -2,7 +2,6 @@
 // It holds just the members that the mod calls. Native calls that show help text build the text
 // from the format and its components and write it to standard output on one line.
 using System;
-using System.Collections.Generic;
 
 namespace GTA
 {
@@ -28,8 +27,7 @@ namespace GTA.Native
 
     public static class Function
     {
-        static string format;
-        static readonly List<string> components = new List<string>();
+        static string text;
 
         public static void Call(Hash hash, params object[] arguments)
         {
@@ -37,20 +35,13 @@ namespace GTA.Native
             {
                 case Hash.BEGIN_TEXT_COMMAND_DISPLAY_HELP:
                     // The "STRING" label holds one slot that takes the first component as it is.
-                    format = (string)arguments[0] == "STRING" ? "~a~" : (string)arguments[0];
-                    components.Clear();
+                    text = (string)arguments[0] == "STRING" ? "~a~" : (string)arguments[0];
                     break;
                 case Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME:
-                    components.Add((string)arguments[0]);
+                    int slot = text.IndexOf("~a~", StringComparison.Ordinal);
+                    if (slot >= 0) text = text.Remove(slot, 3).Insert(slot, (string)arguments[0]);
                     break;
                 case Hash.END_TEXT_COMMAND_DISPLAY_HELP:
-                    string text = format;
-                    foreach (string component in components)
-                    {
-                        int slot = text.IndexOf("~a~", StringComparison.Ordinal);
-                        if (slot < 0) break;
-                        text = text.Substring(0, slot) + component + text.Substring(slot + 3);
-                    }
                     Console.WriteLine(text);
                     break;
             }
