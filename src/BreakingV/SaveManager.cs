@@ -8,6 +8,8 @@ namespace BreakingV
 {
     public static class SaveManager
     {
+        private static readonly XmlSerializer serializer = new XmlSerializer(typeof(BreakingVSaveData));
+
         /// <summary>
         /// Reads the state saved at path, or a new one when there is no file, and repairs it
         /// before use.
@@ -19,7 +21,7 @@ namespace BreakingV
             {
                 using (FileStream stream = File.OpenRead(path))
                 {
-                    data = (BreakingVSaveData)new XmlSerializer(typeof(BreakingVSaveData)).Deserialize(stream);
+                    data = (BreakingVSaveData)serializer.Deserialize(stream);
                 }
             }
             data.ValidateAndRepair();
@@ -31,7 +33,7 @@ namespace BreakingV
             Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
             using (FileStream stream = File.Create(path))
             {
-                new XmlSerializer(typeof(BreakingVSaveData)).Serialize(stream, data);
+                serializer.Serialize(stream, data);
             }
         }
     }
