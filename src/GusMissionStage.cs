@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-
 public enum GusMissionStage
 {
     /// <summary>

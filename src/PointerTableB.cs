@@ -1,7 +1,4 @@
 using System;
-using System.Drawing.Drawing2D;
-using System.Reflection.Emit;
-using System.Windows.Forms;
 
 internal class PointerTableB
 {

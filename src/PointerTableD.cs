@@ -1,6 +1,4 @@
 using System;
-using System.Resources;
-using System.Windows.Forms;
 
 internal class PointerTableD
 {

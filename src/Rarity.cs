@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-
 /// <summary>
 /// Tiers rise from Common at 0 to Mythic at 4, so comparing the numbers orders rarity.
 /// </summary>

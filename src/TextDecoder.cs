@@ -1,6 +1,3 @@
-using System.Drawing.Text;
-using System.Windows.Forms;
-
 public class TextDecoder
 {
     /// <summary>

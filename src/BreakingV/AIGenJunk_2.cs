@@ -1,6 +1,3 @@
-using System;
-using System.Windows.Forms;
-
 namespace BreakingV
 {
     public class JunkClass_74e231d4fd09e67f

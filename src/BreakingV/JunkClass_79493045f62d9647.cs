@@ -1,13 +1,3 @@
-using System;
-using System.IO;
-using System.Runtime.CompilerServices;
-using System.Windows.Forms;
-using System.Xml.XPath;
-using System.Xml.Xsl;
-using HashAlgorithm = System.Security.Cryptography.HashAlgorithm;
-using Path = System.IO.Path;
-using RuntimeMethodHandle = System.RuntimeMethodHandle;
-
 namespace BreakingV
 {
 	/// <summary>

@@ -1,10 +1,3 @@
-using System.IO;
-using System.Runtime.CompilerServices;
-using System.Windows.Forms;
-using System.Xml.XPath;
-using System.Xml.Xsl;
-using Path = System.IO.Path;
-
 namespace BreakingV
 {
 	/// <summary>

@@ -1,5 +1,3 @@
-using System.Collections.Concurrent;
-using System.Runtime.CompilerServices;
 namespace BreakingV{
 /// <summary>
 /// Fields keep their defaults: numbers 0, texts null.

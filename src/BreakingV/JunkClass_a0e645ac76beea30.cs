@@ -1,9 +1,3 @@
-using System.IO;
-using System.Windows.Forms;
-using System.Xml.XPath;
-using System.Xml.Xsl;
-using Path = System.IO.Path;
-
 namespace BreakingV
 {
 	/// <summary>

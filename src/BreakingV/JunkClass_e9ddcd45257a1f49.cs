@@ -1,12 +1,3 @@
-using System.IO;
-using System.Runtime.CompilerServices;
-using System.Windows.Forms;
-using System.Xml.XPath;
-using System.Xml.Xsl;
-using MemoryStream = System.IO.MemoryStream;
-using Path = System.IO.Path;
-using StringWriter = System.IO.StringWriter;
-
 namespace BreakingV
 {
 	/// <summary>

@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-using GTA;
 using GTA.Native;
 
 namespace BreakingV
