@@ -83,7 +83,7 @@ namespace BreakingV
         public bool IsMikeHired { get; set; } = false;
         public bool HasHadInspectionThisCycle { get; set; } = false;
 
-        // --- PHASE 2: EXPERIMENT MODE ---
+        // --- EXPERIMENT MODE ---
         public bool IsExperimentMode { get; set; } = false;
 
         /// <summary>
